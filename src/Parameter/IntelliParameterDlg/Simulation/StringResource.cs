@@ -56,8 +56,7 @@ namespace Mileria.GXW3.WorkWindow.Parameter.IntelliParameterDlg.Simulation
 		/// </summary>
         public int GetCodePage()
 		{	
-			System.Globalization.CultureInfo ci = new System.Globalization.CultureInfo( m_StringTable.GetCulture() );
-			return ci.TextInfo.ANSICodePage;
+			return new CultureInfo( m_StringTable.GetCulture() ).TextInfo.ANSICodePage;
 		}
 		#region フォントの設定
         /// <summary>
